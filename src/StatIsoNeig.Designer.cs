@@ -575,6 +575,7 @@ namespace Fensterbauer
 						case 12:
 						case 14:
 						case 16:
+						case 18:
 							textBox19.Text = "Winterfall maßgebend:";
 							break;
 						case 7:
@@ -583,10 +584,11 @@ namespace Fensterbauer
 						case 13:
 						case 15:
 						case 17:
+						case 19:
 							textBox19.Text = "Sommerfall maßgebend:";
 							break;
-						case 18:
-						case 19:
+						case 20:
+						case 21:
 							textBox19.Text = "Eigener Lastfall maßgebend:";
 							break;
 						default:
