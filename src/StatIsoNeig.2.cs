@@ -318,7 +318,7 @@ namespace Fensterbauer
                 // Kombination 10
 
 
-                Wis[9] = 1.35 * gi + 1.35 * PoHEho + 1.50 * 0.6 * windi + 1.50 * PklimaS;
+                Wis[9] = 1.35 * gi + 1.35 * PoHEho + 1.50 * 0.6 * windi + 1.50 * 0.6 * PklimaS;
 
                 fstaendig = 0;
                 fmittel = 0;
@@ -596,7 +596,7 @@ namespace Fensterbauer
                 }
 
 
-                Wis[17] = phiwi * windi + phihi * PoHEho + phihi * gi + (phiki - 1e-05) * PklimaS;
+                Wis[17] = phiwi * windi + phihi * PoHEho + phihi * gi + (phiki - 1e-05) * PklimaS + phisi * si;
 
                 Wis[17] = Wis[17] * LlZ;
 
@@ -1246,7 +1246,7 @@ namespace Fensterbauer
                 // keine veränderliche Einwirkung ungünstig    Windlast innen
 
                 Wiaf[8] = phifwa * winda - phifha * PoHEti + phifha * ga - phifka * PklimaW + phifsa * sa;
-                Wiaf[9] = phifwa * winda - phifha * PoHEho + phifha * ga - phifka * PklimaS;
+                Wiaf[9] = phifwa * winda - phifha * PoHEho + phifha * ga - phifka * PklimaS + phifsa * sa;
 
 
             }
@@ -1317,7 +1317,7 @@ namespace Fensterbauer
                 // keine veränderliche Einwirkung ungünstig   Windlast innen
 
                 Wiif[8] = phifhi * gi + phifhi * PoHEti + phifki * PklimaW + phifsi * si + phifwi * windi;
-                Wiif[9] = phifhi * gi + phifhi * PoHEho + phifki * PklimaS + phifwi * windi;
+                Wiif[9] = phifhi * gi + phifhi * PoHEho + phifki * PklimaS + phifsi * si + phifwi * windi;
 
 
             }

@@ -55,9 +55,9 @@ namespace Fensterbauer
 				g.DrawString(text11, boldFont, aBrush, 50, 500);
 				
 					
-				// checkBox2 alone selects four-sided support with a rail load, checkBox1 alone
-				// two-sided support. Both checked or neither falls through to plain four-sided
-				// support.
+				// checkBox2 alone selects four-sided support with a rail load, checkBox1 two-sided
+				// support, also with checkBox2 checked, as in the calculation. Neither falls through
+				// to plain four-sided support.
 				if(checkBox2.Checked && !checkBox1.Checked)
 				{
 					e.Graphics.DrawImage(pictureBox3.Image, 50, 50, pictureBox3.Width, pictureBox3.Height);
@@ -68,7 +68,7 @@ namespace Fensterbauer
 					string text4 = String.Format("Höhe L₂ = {0} mm", textBox3.Text);
 					g.DrawString(text4, normalFont, aBrush, 50, 540);
 				}
-				else if(checkBox1.Checked && !checkBox2.Checked)
+				else if(checkBox1.Checked)
 				{
 					e.Graphics.DrawImage(pictureBox2.Image, 50, 50, pictureBox2.Width, pictureBox2.Height);
 					string text3b = "Zweiseitig linienförmig gelagerte Verglasung. Berechnung nach DIN 18008.";
@@ -166,9 +166,9 @@ namespace Fensterbauer
 				string text10a = "Maßgebende Lastfallkombination Gebrauchstauglichkeit: ";
 				g.DrawString(text10a, normalFont, aBrush, 50, 760);
 
-				// Only two-sided support (checkBox1 without checkBox2) reports the design loads
-				// per metre (kN/m). Every other combination reports them per area (kN/m²). The
-				// numbers themselves come unchanged from the result boxes.
+				// Only two-sided support (checkBox1, with or without checkBox2) reports the design
+				// loads per metre (kN/m). Every other combination reports them per area (kN/m²).
+				// The numbers themselves come unchanged from the result boxes.
 				if(!checkBox1.Checked && !checkBox2.Checked)
 				{
 					// Serviceability values are drawn at y 780 and load-capacity values at y 740,
@@ -229,7 +229,7 @@ namespace Fensterbauer
 				// achara1 keeps the rounded value, so later code reading it sees one decimal.
 				achara1 = Math.Round(achara1, 1);
 				phi = Math.Round(phi1, 5);
-				string text = String.Format("charakteristische Kantenlänge a* = {0} mm, Isolierglasfaktor phi = {1}", achara1, phi1);
+				string text = String.Format("charakteristische Kantenlänge a* = {0} mm, Isolierglasfaktor phi = {1}", achara1, phi);
 				g.DrawString(text, normalFont, aBrush, 50, 860);
 			
 				string text1 = String.Format("Biegezugspannung äußere Scheibe = {0} N/mm², {1}", textBox9.Text, textBox10.Text);
@@ -313,6 +313,10 @@ namespace Fensterbauer
 			// More pages follow only while pageint is 1 or 2.
 			if (pageint < 3) e.HasMorePages = true;
 			else e.HasMorePages = false;
+
+			normalFont.Dispose();
+			boldFont.Dispose();
+			miniFont.Dispose();
 			
 		}
 		/// <summary>
@@ -396,6 +400,7 @@ namespace Fensterbauer
 		{
 			Message message = new Message();
 			message.ShowDialog();
+			message.Dispose();
 		}
 
 		private void klimalastBerechnenToolStripMenuItem_Click(object sender, EventArgs e)
@@ -426,6 +431,7 @@ namespace Fensterbauer
 		{
 			Windlastzone windlastform = new Windlastzone();
 			windlastform.ShowDialog();
+			windlastform.Dispose();
 		}
 
 		private void windlastNachToolStripMenuItem_Click(object sender, EventArgs e)

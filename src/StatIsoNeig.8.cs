@@ -255,9 +255,7 @@ namespace Fensterbauer
 				Was[15] = 1 * ga - 1.35 * PoHEho + 0.9 * winda - 1.5 * PklimaS;
 			}
 			Was[16] = phiwa * winda - phiha * PoHEti + phiha * ga - (phika - 0.00001) * PklimaW + phisa * sa;
-			Was[17] = phiwa * winda - phiha * PoHEho + phiha * ga - (phika - 0.00001) * PklimaS;
-			if (flastcheck == 1)
-				Was[17] += phisa * sa;
+			Was[17] = phiwa * winda - phiha * PoHEho + phiha * ga - (phika - 0.00001) * PklimaS + phisa * sa;
 
 			int[] dauer = { staendig, staendig, mittel, mittel, mittel, mittel, kurz, kurz, kurz, kurz, kurz, kurz, kurz, kurz, kurz, kurz,
 				lastdauer(phiwa * winda != 0, phika * PklimaW != 0 || phisa * sa != 0, phiha * PoHEti != 0 || phiha * ga != 0),
@@ -331,7 +329,7 @@ namespace Fensterbauer
 				Wis[6] = 1.35 * gi + 1.35 * PoHEti + 1.50 * PklimaW + 1.50 * phis * si + 1.50 * 0.6 * windi;
 				Wis[7] = 1.35 * gi + 1.35 * PoHEho + 1.50 * PklimaS + 1.50 * 0.6 * windi;
 				Wis[8] = 1.35 * gi + 1.35 * PoHEti + 1.50 * 0.6 * PklimaW + 1.50 * si + 1.50 * 0.6 * windi;
-				Wis[9] = 1.35 * gi + 1.35 * PoHEho + 1.50 * 0.6 * windi + 1.50 * PklimaS;
+				Wis[9] = 1.35 * gi + 1.35 * PoHEho + 1.50 * 0.6 * windi + 1.50 * 0.6 * PklimaS;
 				Wis[10] = 1.35 * gi + 1.35 * PoHEti + 1.50 * 0.6 * PklimaW + 1.50 * phis * si + 1.50 * windi;
 				Wis[11] = 1.35 * gi + 1.35 * PoHEho + 1.50 * windi + 1.50 * 0.6 * PklimaS;
 				Wis[12] = 1.00 * gi + 1.35 * PoHEti + 1.50 * 0.6 * PklimaW + 1.50 * windi;
@@ -345,9 +343,7 @@ namespace Fensterbauer
 				Wis[19] = 1.35 * gi + 1.35 * PoHEho + 1.5 * PklimaS - 1.5 * 0.7 * qfl;
 			}
 			Wis[20] = phiwi * windi + phihi * PoHEti + phihi * gi + (phiki - 1e-05) * PklimaW + phisi * si;
-			Wis[21] = phiwi * windi + phihi * PoHEho + phihi * gi + (phiki - 1e-05) * PklimaS;
-			if (flastcheck == 1)
-				Wis[21] += phisi * si;
+			Wis[21] = phiwi * windi + phihi * PoHEho + phihi * gi + (phiki - 1e-05) * PklimaS + phisi * si;
 
 			int[] dauer = { staendig, staendig, mittel, mittel, mittel, mittel, kurz, kurz, kurz, kurz, kurz, kurz, kurz, kurz, kurz, kurz,
 				kurz, kurz, kurz, kurz,

@@ -655,6 +655,7 @@ namespace Fensterbauer
 		{
 			Message msg = new Message();
 			msg.ShowDialog();
+			msg.Dispose();
 		}
 	}
 }

@@ -320,8 +320,8 @@ namespace Fensterbauer
                 SigmaaAusl[16] = sigmaaausl;
                 WasFlag[16] = wasflag;
 
-                //Zul. Zugspannung Statik phiwa*wi-phiha*PoH+phiha*g-(phika-0,00001)*PklS
-                Was[17] = phiwa * winda - phiha * PoHEho + phiha * ga - (phika - 0.00001) * PklimaS;
+                //Zul. Zugspannung Statik phiwa*wi-phiha*PoH+phiha*g-(phika-0,00001)*PklS+phisa*u
+                Was[17] = phiwa * winda - phiha * PoHEho + phiha * ga - (phika - 0.00001) * PklimaS + phisa * sa;
                 this.fstaendig = 0;
                 this.fmittel = 0;
                 this.fkurz = 0;

@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 using static Fensterbauer.Tests.Formtreiber;
@@ -34,6 +36,37 @@ namespace Fensterbauer.Tests
 				Assert.False(zweite.HasMorePages);
 			}
 			Assert.Equal(3, Feld<int>(form, "pageint"));
+		}
+
+		private static byte[] Seite1(StatIsoNeig form)
+		{
+			Setze(form, "pageint", 1);
+			using (Bitmap seite = new Bitmap(850, 1100))
+			{
+				using (Graphics g = Graphics.FromImage(seite))
+				{
+					Rectangle rand = new Rectangle(0, 0, 850, 1100);
+					Rufe(form, "printDoc_PrintPage", null, new PrintPageEventArgs(g, rand, rand, new PageSettings()));
+				}
+				// ohne die Zeile mit Datum und Uhrzeit (y 420)
+				Rectangle unten = new Rectangle(0, 445, 850, 655);
+				BitmapData daten = seite.LockBits(unten, ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+				byte[] punkte = new byte[daten.Stride * unten.Height];
+				Marshal.Copy(daten.Scan0, punkte, 0, punkte.Length);
+				seite.UnlockBits(daten);
+				return punkte;
+			}
+		}
+
+		[Fact]
+		public void Bericht_mit_beiden_Haken_beschreibt_die_zweiseitige_Rechnung()
+		{
+			// beide Haken: gerechnet wird zweiseitig (Pd in kN/m), der Bericht muss dasselbe sagen
+			StatIsoNeig form = BerechnenTests.Beispiel(zweiseitig: true, holmlast: true);
+			BerechnenTests.Berechne(form);
+			byte[] beide = Seite1(form);
+			Feld<CheckBox>(form, "checkBox2").Checked = false;
+			Assert.Equal(Seite1(form), beide);
 		}
 
 		[Fact]
@@ -93,6 +126,20 @@ namespace Fensterbauer.Tests
 			Assert.True(Feld<double[]>(form, "Wis").Take(20).All(w => w == 0));
 			Assert.Equal("Eigener Lastfall maßgebend:", Text(form, "textBox18"));
 			Assert.Equal("Eigener Lastfall maßgebend:", Text(form, "textBox19"));
+		}
+
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void Eigener_Sommerfall_enthaelt_den_Schnee_auch_neben_den_uebrigen_Kombinationen(bool zweiseitig)
+		{
+			StatIsoNeig form = BerechnenTests.Beispiel(zweiseitig, klima: false);
+			// nur Schnee, außen und innen 1-fach (textBox4, textBox8)
+			using (EigenerLastfall(form, false, "0", "0", "0", "1", "0", "0", "0", "1"))
+				Assert.Equal("", BerechnenTests.Berechne(form));
+			double llz = zweiseitig ? Feld<double>(form, "LlZ") : 1;
+			Assert.Equal(Feld<double>(form, "sa") * llz, Feld<double[]>(form, "Was")[17], 9);
+			Assert.Equal(Feld<double>(form, "si") * llz, Feld<double[]>(form, "Wis")[zweiseitig ? 17 : 21], 9);
 		}
 
 		[Fact]
