@@ -25,7 +25,7 @@ namespace Fensterbauer
 			Font boldFont = new Font("Arial Unicode MS", 11, FontStyle.Underline);
 			Font miniFont = new Font("Arial Unicode MS", 10);
 
-			Brush aBrush = (Brush)Brushes.Black;
+			Brush aBrush = Brushes.Black;
 			
 			// Footer drawn on every page, before the page branch.
 			string text7 = "Software by: " + "\n" + "ZalsaTo " + "\n" +  "info@ZalsaTo.example";
@@ -294,10 +294,10 @@ namespace Fensterbauer
 				string text6c1 = "Weitere Vorgaben sind zu beachten siehe DIN 18008 !";
 				g.DrawString(text6c1, normalFont, aBrush, 50, 230);
 
-				string text6c2 = String.Format("Neben der DIN 18008 sind auch die Vorgaben der Glashersteller zu beachten! Beispielsweise bei");
+				string text6c2 = "Neben der DIN 18008 sind auch die Vorgaben der Glashersteller zu beachten! Beispielsweise bei";
 				g.DrawString(text6c2, normalFont, aBrush, 50, 270);
 
-				string text8cc = String.Format("erhöhter Temperaturbeanspruchung ESG Scheibe verwenden!");
+				string text8cc = "erhöhter Temperaturbeanspruchung ESG Scheibe verwenden!";
 				g.DrawString(text8cc, normalFont, aBrush, 50, 290);
 				
 				string text9 = "Seite 2 von 2";

@@ -83,7 +83,7 @@ namespace Fensterbauer
       // case uses rdberech.
       if (this.di < 3.0)
         this.rdberechneu();
-      else if (this.divsg1 > 0.0 && this.divsg1 < 3.0 && (this.divsg2 < 3.0 && this.divsg3 < 3.0) && this.divsg4 < 3.0)
+      else if (this.divsg1 > 0.0 && this.divsg1 < 3.0 && this.divsg2 < 3.0 && this.divsg3 < 3.0 && this.divsg4 < 3.0)
         this.rdberechneu();
       else
         this.rdberech();
@@ -107,7 +107,7 @@ namespace Fensterbauer
               this.SigbeiBruch = this.SigSPku * 0.8;
               // The message prints sigxmaxi with its sign, while the comparison uses its absolute
               // value, so a negative stress can show as "-45 > 40".
-              int num = (int) MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigSPku * 0.8).ToString() + " N/mm² !");
+              MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigSPku * 0.8).ToString() + " N/mm² !");
             }
           }
           else if (this.fxmittel == 1)
@@ -117,7 +117,7 @@ namespace Fensterbauer
             else
             {
               this.SigbeiBruch = this.SigSPmi * 0.8;
-              int num = (int) MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigSPmi * 0.8).ToString() + " N/mm² !");
+              MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigSPmi * 0.8).ToString() + " N/mm² !");
             }
           }
           else if (this.fxstaendig == 1)
@@ -127,11 +127,11 @@ namespace Fensterbauer
             else
             {
               this.SigbeiBruch = this.SigSPst * 0.8;
-              int num = (int) MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigSPst * 0.8).ToString() + " N/mm² !");
+              MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigSPst * 0.8).ToString() + " N/mm² !");
             }
           }
         }
-        else if (1 == this.indexcombox1)
+        else if (this.indexcombox1 == 1)
         {
           // For indexes 1, 2, 4 and 5, the allowable stress is used without the 0.8 reduction and
           // without a load-duration distinction.
@@ -140,20 +140,20 @@ namespace Fensterbauer
           else
           {
             this.SigbeiBruch = this.SigESGSP;
-            int num = (int) MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + this.SigESGSP.ToString() + " N/mm² !");
+            MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + this.SigESGSP.ToString() + " N/mm² !");
           }
         }
-        else if (2 == this.indexcombox1)
+        else if (this.indexcombox1 == 2)
         {
           if (Math.Abs(this.sigxmaxi) <= this.SigTVGSP)
             this.SigbeiBruch = this.SigTVGSP;
           else
           {
             this.SigbeiBruch = this.SigTVGSP;
-            int num = (int) MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + this.SigTVGSP.ToString() + " N/mm² !");
+            MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + this.SigTVGSP.ToString() + " N/mm² !");
           }
         }
-        else if (3 == this.indexcombox1)
+        else if (this.indexcombox1 == 3)
         {
           if (this.fxkurz == 1)
           {
@@ -162,7 +162,7 @@ namespace Fensterbauer
             else
             {
               this.SigbeiBruch = this.SigVSGSPku * 0.8;
-              int num = (int) MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigVSGSPku * 0.8).ToString() + " N/mm² !");
+              MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigVSGSPku * 0.8).ToString() + " N/mm² !");
             }
           }
           else if (this.fxmittel == 1)
@@ -172,7 +172,7 @@ namespace Fensterbauer
             else
             {
               this.SigbeiBruch = this.SigVSGSPmi * 0.8;
-              int num = (int) MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigVSGSPmi * 0.8).ToString() + " N/mm² !");
+              MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigVSGSPmi * 0.8).ToString() + " N/mm² !");
             }
           }
           else if (this.fxstaendig == 1)
@@ -182,31 +182,31 @@ namespace Fensterbauer
             else
             {
               this.SigbeiBruch = this.SigVSGSPst * 0.8;
-              int num = (int) MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigVSGSPst * 0.8).ToString() + " N/mm² !");
+              MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigVSGSPst * 0.8).ToString() + " N/mm² !");
             }
           }
         }
-        else if (4 == this.indexcombox1)
+        else if (this.indexcombox1 == 4)
         {
           if (Math.Abs(this.sigxmaxi) <= this.SigVSGTVG)
             this.SigbeiBruch = this.SigVSGTVG;
           else
           {
             this.SigbeiBruch = this.SigVSGTVG;
-            int num = (int) MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + this.SigVSGTVG.ToString() + " N/mm² !");
+            MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + this.SigVSGTVG.ToString() + " N/mm² !");
           }
         }
-        else if (5 == this.indexcombox1)
+        else if (this.indexcombox1 == 5)
         {
           if (Math.Abs(this.sigxmaxi) <= this.SigVSGESG)
             this.SigbeiBruch = this.SigVSGESG;
           else
           {
             this.SigbeiBruch = this.SigVSGESG;
-            int num = (int) MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + this.SigVSGESG.ToString() + " N/mm² !");
+            MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + this.SigVSGESG.ToString() + " N/mm² !");
           }
         }
-        else if (6 == this.indexcombox1)
+        else if (this.indexcombox1 == 6)
         {
           if (this.fxkurz == 1)
           {
@@ -215,7 +215,7 @@ namespace Fensterbauer
             else
             {
               this.SigbeiBruch = this.SigGGku * 0.8;
-              int num = (int) MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigGGku * 0.8).ToString() + " N/mm² !");
+              MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigGGku * 0.8).ToString() + " N/mm² !");
             }
           }
           else if (this.fxmittel == 1)
@@ -225,7 +225,7 @@ namespace Fensterbauer
             else
             {
               this.SigbeiBruch = this.SigGGmi * 0.8;
-              int num = (int) MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigGGmi * 0.8).ToString() + " N/mm² !");
+              MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigGGmi * 0.8).ToString() + " N/mm² !");
             }
           }
           else if (this.fxstaendig == 1)
@@ -235,7 +235,7 @@ namespace Fensterbauer
             else
             {
               this.SigbeiBruch = this.SigGGst * 0.8;
-              int num = (int) MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigGGst * 0.8).ToString() + " N/mm² !");
+              MessageBox.Show("Bei Bruch der oberen ist die untere Scheibe unterdimensioniert ! \n" + this.sigxmaxi.ToString() + " N/mm² > " + (this.SigGGst * 0.8).ToString() + " N/mm² !");
             }
           }
         }
@@ -243,7 +243,7 @@ namespace Fensterbauer
       else
       {
         this.loescheText();
-        int num = (int) MessageBox.Show("Bitte prüfen Sie die Eingabe! \nBitte geben Sie die Glasart an!");
+        MessageBox.Show("Bitte prüfen Sie die Eingabe! \nBitte geben Sie die Glasart an!");
       }
     }
 
@@ -361,7 +361,7 @@ namespace Fensterbauer
           // The factor is 1.0 when wa, wi and s are all zero, so the q load acts alone; otherwise
           // it is 0.7 as a combination factor. When flastcheck is not 0, phifqi keeps whatever
           // value it had before.
-          if (this.wa == 0.0 && this.wi == 0.0 && (this.s == 0.0 && this.flastcheck == 0))
+          if (this.wa == 0.0 && this.wi == 0.0 && this.s == 0.0 && this.flastcheck == 0)
             this.phifqi = 1.0;
           else if (this.flastcheck == 0)
             this.phifqi = 0.7;
@@ -382,7 +382,7 @@ namespace Fensterbauer
           this.fmaxi2 = Classfmax.fmax(this.wif, this.Lk, this.Ll, this.di);
           this.wif2 = this.wif;
           this.fi = Classfmax_q.fiq(this.q, this.Lk, this.Cfmax, this.di, this.qi, this.Bfmax);
-          if (this.wa == 0.0 && this.wi == 0.0 && (this.s == 0.0 && this.flastcheck == 0))
+          if (this.wa == 0.0 && this.wi == 0.0 && this.s == 0.0 && this.flastcheck == 0)
             this.phifqi = 1.0;
           else if (this.flastcheck == 0)
             this.phifqi = 0.7;

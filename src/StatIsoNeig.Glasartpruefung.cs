@@ -21,7 +21,7 @@ namespace Fensterbauer
             {
                 rdberechneu();
             }
-            else if ((((this.divsg1 > 0.0) && (this.divsg1 < 3.0)) && ((this.divsg2 < 3.0) && (this.divsg3 < 3.0))) && (this.divsg4 < 3.0))
+            else if (this.divsg1 > 0.0 && this.divsg1 < 3.0 && this.divsg2 < 3.0 && this.divsg3 < 3.0 && this.divsg4 < 3.0)
             {
                 rdberechneu();
             }
@@ -33,7 +33,7 @@ namespace Fensterbauer
             // 0 to 6, loescheText is called and neither sigmaisoll nor wisflag is touched.
             if (schalt == 1)
             {
-                if ((indexcombox1 >= 0) && (indexcombox1 < 7))
+                if (indexcombox1 >= 0 && indexcombox1 < 7)
                 {
                     // Index 0 uses a limit that depends on the load duration chosen by fkurz,
                     // fmittel or fstaendig, tested in that order so the first flag equal to 1
@@ -75,7 +75,7 @@ namespace Fensterbauer
                             return;
                         }
                     }
-                    else if (1 == indexcombox1)
+                    else if (indexcombox1 == 1)
                     {
                         sigmaisoll = SigESGSP;
                         if (Math.Abs(sigmaxi) <= SigESGSP)
@@ -85,7 +85,7 @@ namespace Fensterbauer
                         wisflag = 1;
                         return;
                     }
-                    else if (2 == indexcombox1)
+                    else if (indexcombox1 == 2)
                     {
                         sigmaisoll = SigTVGSP;
                         if (Math.Abs(sigmaxi) <= SigTVGSP)
@@ -95,7 +95,7 @@ namespace Fensterbauer
                         wisflag = 1;
                         return;
                     }
-                    else if (3 == indexcombox1)
+                    else if (indexcombox1 == 3)
                     {
                         // Index 3, like 0 and 6, picks its limit by load duration.
                         if (fkurz == 1)
@@ -129,7 +129,7 @@ namespace Fensterbauer
                             return;
                         }
                     }
-                    else if (4 == indexcombox1)
+                    else if (indexcombox1 == 4)
                     {
                         sigmaisoll = SigVSGTVG;
                         if (Math.Abs(sigmaxi) <= SigVSGTVG)
@@ -139,7 +139,7 @@ namespace Fensterbauer
                         wisflag = 1;
                         return;
                     }
-                    else if (5 == indexcombox1)
+                    else if (indexcombox1 == 5)
                     {
                         sigmaisoll = SigVSGESG;
                         if (Math.Abs(sigmaxi) <= SigVSGESG)
@@ -149,7 +149,7 @@ namespace Fensterbauer
                         wisflag = 1;
                         return;
                     }
-                    else if (6 == indexcombox1)
+                    else if (indexcombox1 == 6)
                     {
                         if (fkurz == 1)
                         {
@@ -205,7 +205,7 @@ namespace Fensterbauer
             {
                 rdberechneu();
             }
-            else if ((((this.divsg1 > 0.0) && (this.divsg1 < 3.0)) && ((this.divsg2 < 3.0) && (this.divsg3 < 3.0))) && (this.divsg4 < 3.0))
+            else if (this.divsg1 > 0.0 && this.divsg1 < 3.0 && this.divsg2 < 3.0 && this.divsg3 < 3.0 && this.divsg4 < 3.0)
             {
                 rdberechneu();
             }
@@ -215,7 +215,7 @@ namespace Fensterbauer
             }
             if (schalt == 1)
             {
-                if ((indexcombox1 >= 0) && (indexcombox1 < 7))
+                if (indexcombox1 >= 0 && indexcombox1 < 7)
                 {
                     // As in comboboxipruef, when no duration flag is 1 for index 0, 3 or 6,
                     // neither sigmaixsoll nor wisxflag changes.
@@ -252,7 +252,7 @@ namespace Fensterbauer
                             return;
                         }
                     }
-                    else if (1 == indexcombox1)
+                    else if (indexcombox1 == 1)
                     {
                         sigmaixsoll = SigESGSP;
                         if (Math.Abs(sigxmaxi) <= SigESGSP)
@@ -262,7 +262,7 @@ namespace Fensterbauer
                         wisxflag = 1;
                         return;
                     }
-                    else if (2 == indexcombox1)
+                    else if (indexcombox1 == 2)
                     {
                         sigmaixsoll = SigTVGSP;
                         if (Math.Abs(sigxmaxi) <= SigTVGSP)
@@ -272,7 +272,7 @@ namespace Fensterbauer
                         wisxflag = 1;
                         return;
                     }
-                    else if (3 == indexcombox1)
+                    else if (indexcombox1 == 3)
                     {
                         if (fkurz == 1)
                         {
@@ -305,7 +305,7 @@ namespace Fensterbauer
                             return;
                         }
                     }
-                    else if (4 == indexcombox1)
+                    else if (indexcombox1 == 4)
                     {
                         sigmaixsoll = SigVSGTVG;
                         if (Math.Abs(sigxmaxi) <= SigVSGTVG)
@@ -315,7 +315,7 @@ namespace Fensterbauer
                         wisxflag = 1;
                         return;
                     }
-                    else if (5 == indexcombox1)
+                    else if (indexcombox1 == 5)
                     {
                         sigmaixsoll = SigVSGESG;
                         if (Math.Abs(sigxmaxi) <= SigVSGESG)
@@ -325,7 +325,7 @@ namespace Fensterbauer
                         wisxflag = 1;
                         return;
                     }
-                    else if (6 == indexcombox1)
+                    else if (indexcombox1 == 6)
                     {
                         if (fkurz == 1)
                         {
@@ -383,7 +383,7 @@ namespace Fensterbauer
             {
                 rdberechneu();
             }
-            else if ((((this.divsg1 > 0.0) && (this.divsg1 < 3.0)) && ((this.divsg2 < 3.0) && (this.divsg3 < 3.0))) && (this.divsg4 < 3.0))
+            else if (this.divsg1 > 0.0 && this.divsg1 < 3.0 && this.divsg2 < 3.0 && this.divsg3 < 3.0 && this.divsg4 < 3.0)
             {
                 rdberechneu();
             }
@@ -394,7 +394,7 @@ namespace Fensterbauer
             // A glass index outside 0 to 6 clears the text and asks the user to choose a glass
             // type. For index 0, 3 or 6 with no fx duration flag set, the method returns without
             // assigning SigbeiBruch.
-            if ((indexcombox1 >= 0) && (indexcombox1 < 7))
+            if (indexcombox1 >= 0 && indexcombox1 < 7)
             {
                 if (indexcombox1 == 0)
                 {
@@ -443,7 +443,7 @@ namespace Fensterbauer
                         return;
                     }
                 }
-                else if (1 == indexcombox1)
+                else if (indexcombox1 == 1)
                 {
                     if (Math.Abs(sigxmaxi) <= SigESGSP)
                     {
@@ -456,7 +456,7 @@ namespace Fensterbauer
                     }
                     return;
                 }
-                else if (2 == indexcombox1)
+                else if (indexcombox1 == 2)
                 {
                     if (Math.Abs(sigxmaxi) <= SigTVGSP)
                     {
@@ -469,7 +469,7 @@ namespace Fensterbauer
                     }
                     return;
                 }
-                else if (3 == indexcombox1)
+                else if (indexcombox1 == 3)
                 {
                     if (fxkurz == 1)
                     {
@@ -511,7 +511,7 @@ namespace Fensterbauer
                         return;
                     }
                 }
-                else if (4 == indexcombox1)
+                else if (indexcombox1 == 4)
                 {
                     if (Math.Abs(sigxmaxi) <= SigVSGTVG)
                     {
@@ -524,7 +524,7 @@ namespace Fensterbauer
                     }
                     return;
                 }
-                else if (5 == indexcombox1)
+                else if (indexcombox1 == 5)
                 {
                     if (Math.Abs(sigxmaxi) <= SigVSGESG)
                     {
@@ -537,7 +537,7 @@ namespace Fensterbauer
                     }
                     return;
                 }
-                else if (6 == indexcombox1)
+                else if (indexcombox1 == 6)
                 {
                     if (fxkurz == 1)
                     {
@@ -598,7 +598,7 @@ namespace Fensterbauer
             {
                 rdberechneu();
             }
-            else if ((((this.davsg1 > 0.0) && (this.davsg1 < 3.0)) && ((this.davsg2 < 3.0) && (this.davsg3 < 3.0))) && (this.davsg4 < 3.0))
+            else if (this.davsg1 > 0.0 && this.davsg1 < 3.0 && this.davsg2 < 3.0 && this.davsg3 < 3.0 && this.davsg4 < 3.0)
             {
                 rdberechneu();
             }
@@ -608,7 +608,7 @@ namespace Fensterbauer
             }
             if (schalt == 1)
             {
-                if ((indexcombox3 >= 0) && (indexcombox3 < 7))
+                if (indexcombox3 >= 0 && indexcombox3 < 7)
                 {
                     if (indexcombox3 == 0)
                     {
@@ -649,7 +649,7 @@ namespace Fensterbauer
                             return;
                         }
                     }
-                    else if (1 == indexcombox3)
+                    else if (indexcombox3 == 1)
                     {
                         sigmaasoll = SigESGSP;
                         if (Math.Abs(sigmaxa) <= SigESGSP)
@@ -659,7 +659,7 @@ namespace Fensterbauer
                         wasflag = 1;
                         return;
                     }
-                    else if (2 == indexcombox3)
+                    else if (indexcombox3 == 2)
                     {
                         sigmaasoll = SigTVGSP;
                         if (Math.Abs(sigmaxa) <= SigTVGSP)
@@ -669,7 +669,7 @@ namespace Fensterbauer
                         wasflag = 1;
                         return;
                     }
-                    else if (3 == indexcombox3)
+                    else if (indexcombox3 == 3)
                     {
                         if (fkurz == 1)
                         {
@@ -702,7 +702,7 @@ namespace Fensterbauer
                             return;
                         }
                     }
-                    else if (4 == indexcombox3)
+                    else if (indexcombox3 == 4)
                     {
                         sigmaasoll = SigVSGTVG;
                         if (Math.Abs(sigmaxa) <= SigVSGTVG)
@@ -712,7 +712,7 @@ namespace Fensterbauer
                         wasflag = 1;
                         return;
                     }
-                    else if (5 == indexcombox3)
+                    else if (indexcombox3 == 5)
                     {
                         sigmaasoll = SigVSGESG;
                         if (Math.Abs(sigmaxa) <= SigVSGESG)
@@ -722,7 +722,7 @@ namespace Fensterbauer
                         wasflag = 1;
                         return;
                     }
-                    else if (6 == indexcombox3)
+                    else if (indexcombox3 == 6)
                     {
                         if (fkurz == 1)
                         {
@@ -777,7 +777,7 @@ namespace Fensterbauer
             {
                 rdberechneu();
             }
-            else if ((((this.divsg1 > 0.0) && (this.divsg1 < 3.0)) && ((this.divsg2 < 3.0) && (this.divsg3 < 3.0))) && (this.divsg4 < 3.0))
+            else if (this.divsg1 > 0.0 && this.divsg1 < 3.0 && this.divsg2 < 3.0 && this.divsg3 < 3.0 && this.divsg4 < 3.0)
             {
                 rdberechneu();
             }
@@ -787,7 +787,7 @@ namespace Fensterbauer
             }
             if (schalt == 1)
             {
-                if ((indexcombox1 >= 0) && (indexcombox1 < 7))
+                if (indexcombox1 >= 0 && indexcombox1 < 7)
                 {
                     if (indexcombox1 == 0)
                     {
@@ -824,7 +824,7 @@ namespace Fensterbauer
                             return;
                         }
                     }
-                    else if (1 == indexcombox1)
+                    else if (indexcombox1 == 1)
                     {
                         sigmaisoll = SigESGSP;
                         if (Math.Abs(sigmaxi) <= SigESGSP)
@@ -834,7 +834,7 @@ namespace Fensterbauer
                         wisflag = 1;
                         return;
                     }
-                    else if (2 == indexcombox1)
+                    else if (indexcombox1 == 2)
                     {
                         sigmaisoll = SigTVGSP;
                         if (Math.Abs(sigmaxi) <= SigTVGSP)
@@ -844,7 +844,7 @@ namespace Fensterbauer
                         wisflag = 1;
                         return;
                     }
-                    else if (3 == indexcombox1)
+                    else if (indexcombox1 == 3)
                     {
                         if (fkurz == 1)
                         {
@@ -877,7 +877,7 @@ namespace Fensterbauer
                             return;
                         }
                     }
-                    else if (4 == indexcombox1)
+                    else if (indexcombox1 == 4)
                     {
                         sigmaisoll = SigVSGTVG;
                         if (Math.Abs(sigmaxi) <= SigVSGTVG)
@@ -887,7 +887,7 @@ namespace Fensterbauer
                         wisflag = 1;
                         return;
                     }
-                    else if (5 == indexcombox1)
+                    else if (indexcombox1 == 5)
                     {
                         sigmaisoll = SigVSGESG;
                         if (Math.Abs(sigmaxi) <= SigVSGESG)
@@ -897,7 +897,7 @@ namespace Fensterbauer
                         wisflag = 1;
                         return;
                     }
-                    else if (6 == indexcombox1)
+                    else if (indexcombox1 == 6)
                     {
                         if (fkurz == 1)
                         {
@@ -953,7 +953,7 @@ namespace Fensterbauer
             {
                 rdberechneu();
             }
-            else if ((((this.divsg1 > 0.0) && (this.divsg1 < 3.0)) && ((this.divsg2 < 3.0) && (this.divsg3 < 3.0))) && (this.divsg4 < 3.0))
+            else if (this.divsg1 > 0.0 && this.divsg1 < 3.0 && this.divsg2 < 3.0 && this.divsg3 < 3.0 && this.divsg4 < 3.0)
             {
                 rdberechneu();
             }
@@ -963,7 +963,7 @@ namespace Fensterbauer
             }
             if (schalt == 1)
             {
-                if ((indexcombox1 >= 0) && (indexcombox1 < 7))
+                if (indexcombox1 >= 0 && indexcombox1 < 7)
                 {
                     if (indexcombox1 == 0)
                     {
@@ -1000,7 +1000,7 @@ namespace Fensterbauer
                             return;
                         }
                     }
-                    else if (1 == indexcombox1)
+                    else if (indexcombox1 == 1)
                     {
                         sigmaixsoll = SigESGSP;
                         if (Math.Abs(sigxmaxi) <= SigESGSP)
@@ -1010,7 +1010,7 @@ namespace Fensterbauer
                         wisxflag = 1;
                         return;
                     }
-                    else if (2 == indexcombox1)
+                    else if (indexcombox1 == 2)
                     {
                         sigmaixsoll = SigTVGSP;
                         if (Math.Abs(sigxmaxi) <= SigTVGSP)
@@ -1020,7 +1020,7 @@ namespace Fensterbauer
                         wisxflag = 1;
                         return;
                     }
-                    else if (3 == indexcombox1)
+                    else if (indexcombox1 == 3)
                     {
                         if (fkurz == 1)
                         {
@@ -1053,7 +1053,7 @@ namespace Fensterbauer
                             return;
                         }
                     }
-                    else if (4 == indexcombox1)
+                    else if (indexcombox1 == 4)
                     {
                         sigmaixsoll = SigVSGTVG;
                         if (Math.Abs(sigxmaxi) <= SigVSGTVG)
@@ -1063,7 +1063,7 @@ namespace Fensterbauer
                         wisxflag = 1;
                         return;
                     }
-                    else if (5 == indexcombox1)
+                    else if (indexcombox1 == 5)
                     {
                         sigmaixsoll = SigVSGESG;
                         if (Math.Abs(sigxmaxi) <= SigVSGESG)
@@ -1073,7 +1073,7 @@ namespace Fensterbauer
                         wisxflag = 1;
                         return;
                     }
-                    else if (6 == indexcombox1)
+                    else if (indexcombox1 == 6)
                     {
                         if (fkurz == 1)
                         {

@@ -32,7 +32,7 @@ namespace Fensterbauer
                 this.fstaendig = 1;
                 this.fmittel = 0;
                 this.fkurz = 0;
-                Was[0] = (Was[0]) * LlZ;
+                Was[0] = Was[0] * LlZ;
                 sigmaxa = ClassSigmaZ.sigma(Was[0], Lk, Ll, da, dan);
                 // The safety factors act on the computed stress; for example, 20 with sichsZ = 1.1
                 // and sichallg = 1.05 gives 23.1.
@@ -97,7 +97,7 @@ namespace Fensterbauer
                 WasFlag[3] = wasflag;
 
                 //Zul. Zugspannung Statik 1,35*g+1,35wo+1,5u+1,35*PoH+0,9*PklW
-                Was[4] = 1.35 * ga - 1.35 * PoHEti + 1.5 * sa - 0.8999999999999999 * PklimaW;
+                Was[4] = 1.35 * ga - 1.35 * PoHEti + 1.5 * sa - 1.5 * 0.6 * PklimaW;
                 this.fstaendig = 0;
                 this.fmittel = 1;
                 this.fkurz = 0;
@@ -112,7 +112,7 @@ namespace Fensterbauer
                 WasFlag[4] = wasflag;
 
                 //Zul. Zugspannung Statik g+1,35*PoH+0,9*PklS
-                Was[5] = 1 * ga - 1.35 * PoHEho - 0.8999999999999999 * PklimaS;
+                Was[5] = 1 * ga - 1.35 * PoHEho - 1.5 * 0.6 * PklimaS;
                 this.fstaendig = 0;
                 this.fmittel = 1;
                 this.fkurz = 0;
@@ -127,7 +127,7 @@ namespace Fensterbauer
                 WasFlag[5] = wasflag;
 
                 //Zul. Zugspannung Statik 1,35*g+1,35wo+1,5u+1,35*PoH+0,9wi+1,5*PklW
-                Was[6] = 1.35 * ga - 1.35 * PoHEti + 1.5 * phis * sa + 0.8999999999999999 * winda - 1.5 * PklimaW;
+                Was[6] = 1.35 * ga - 1.35 * PoHEti + 1.5 * phis * sa + 1.5 * 0.6 * winda - 1.5 * PklimaW;
                 // Wind is present, so the case is classed as a short action.
                 this.fstaendig = 0;
                 this.fmittel = 0;
@@ -143,7 +143,7 @@ namespace Fensterbauer
                 WasFlag[6] = wasflag;
 
                 //Zul. Zugspannung Statik 1,35*g+1,35wo+1,35*PoH+0,9wi+1,5*PklS
-                Was[7] = 1.35 * ga - 1.35 * PoHEho + 0.8999999999999999 * winda - 1.5 * PklimaS;
+                Was[7] = 1.35 * ga - 1.35 * PoHEho + 1.5 * 0.6 * winda - 1.5 * PklimaS;
                 this.fstaendig = 0;
                 this.fmittel = 0;
                 this.fkurz = 1;
@@ -158,7 +158,7 @@ namespace Fensterbauer
                 WasFlag[7] = wasflag;
 
                 //Zul. Zugspannung Statik 1,35*g+1,35wo+1,5u+1,35PoH+0,9wi+0,9*PklW
-                Was[8] = 1.35 * ga - 1.35 * PoHEti + 1.5 * sa + 0.8999999999999999 * winda - 0.8999999999999999 * PklimaW;
+                Was[8] = 1.35 * ga - 1.35 * PoHEti + 1.5 * sa + 1.5 * 0.6 * winda - 1.5 * 0.6 * PklimaW;
                 this.fstaendig = 0;
                 this.fmittel = 0;
                 this.fkurz = 1;
@@ -173,7 +173,7 @@ namespace Fensterbauer
                 WasFlag[8] = wasflag;
 
                 //Zul. Zugspannung Statik 1,35*g+1,35wo+1,35*PoH+0,9wi+0,9*PklS
-                Was[9] = 1.35 * ga - 1.35 * PoHEho + 0.8999999999999999 * winda - 0.8999999999999999 * PklimaS;
+                Was[9] = 1.35 * ga - 1.35 * PoHEho + 1.5 * 0.6 * winda - 1.5 * 0.6 * PklimaS;
                 this.fstaendig = 0;
                 this.fmittel = 0;
                 this.fkurz = 1;
@@ -188,7 +188,7 @@ namespace Fensterbauer
                 WasFlag[9] = wasflag;
 
                 //Zul. Zugspannung Statik 1,35*g+1,35wo+1,5u+1,35PoH+1,5wi+0,9*PklW
-                Was[10] = 1.35 * ga - 1.35 * PoHEti + 1.5 * phis * sa + 1.5 * winda - 0.8999999999999999 * PklimaW;
+                Was[10] = 1.35 * ga - 1.35 * PoHEti + 1.5 * phis * sa + 1.5 * winda - 1.5 * 0.6 * PklimaW;
                 this.fstaendig = 0;
                 this.fmittel = 0;
                 this.fkurz = 1;
@@ -203,7 +203,7 @@ namespace Fensterbauer
                 WasFlag[10] = wasflag;
 
                 //Zul. Zugspannung Statik 1,35*g+1,35wo+1,35*PoH+1,5wi+0,9*PklS
-                Was[11] = 1.35 * ga - 1.35 * PoHEho + 1.5 * winda - 0.8999999999999999 * PklimaS;
+                Was[11] = 1.35 * ga - 1.35 * PoHEho + 1.5 * winda - 1.5 * 0.6 * PklimaS;
                 this.fstaendig = 0;
                 this.fmittel = 0;
                 this.fkurz = 1;
@@ -218,7 +218,7 @@ namespace Fensterbauer
                 WasFlag[11] = wasflag;
 
                 //Zul. Zugspannung Statik g+1,35*PoH+1,5wi+0,9*PklW
-                Was[12] = 1 * ga - 1.35 * PoHEti + 1.5 * winda - 0.8999999999999999 * PklimaW;
+                Was[12] = 1 * ga - 1.35 * PoHEti + 1.5 * winda - 1.5 * 0.6 * PklimaW;
                 this.fstaendig = 0;
                 this.fmittel = 0;
                 this.fkurz = 1;
@@ -233,7 +233,7 @@ namespace Fensterbauer
                 WasFlag[12] = wasflag;
 
                 //Zul. Zugspannung Statik g+1,35*PoH+1,5wi+0,9*PklS
-                Was[13] = 1 * ga - 1.35 * PoHEho + 1.5 * winda - 0.8999999999999999 * PklimaS;
+                Was[13] = 1 * ga - 1.35 * PoHEho + 1.5 * winda - 1.5 * 0.6 * PklimaS;
                 this.fstaendig = 0;
                 this.fmittel = 0;
                 this.fkurz = 1;
@@ -248,7 +248,7 @@ namespace Fensterbauer
                 WasFlag[13] = wasflag;
 
                 //Zul. Zugspannung Statik g+1,35*PoH+0,9wi+1,5*PklW
-                Was[14] = 1 * ga - 1.35 * PoHEti + 0.8999999999999999 * winda - 1.5 * PklimaW;
+                Was[14] = 1 * ga - 1.35 * PoHEti + 1.5 * 0.6 * winda - 1.5 * PklimaW;
                 this.fstaendig = 0;
                 this.fmittel = 0;
                 this.fkurz = 1;
@@ -263,7 +263,7 @@ namespace Fensterbauer
                 WasFlag[14] = wasflag;
 
                 //Zul. Zugspannung Statik g+1,35*PoH+0,9wi+1,5*PklS
-                Was[15] = 1 * ga - 1.35 * PoHEho + 0.8999999999999999 * winda - 1.5 * PklimaS;
+                Was[15] = 1 * ga - 1.35 * PoHEho + 1.5 * 0.6 * winda - 1.5 * PklimaS;
                 this.fstaendig = 0;
                 this.fmittel = 0;
                 this.fkurz = 1;
