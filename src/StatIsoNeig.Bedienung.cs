@@ -408,23 +408,23 @@ namespace Fensterbauer
 			// Results are cleared before the dialog opens, so they are cleared even when the user
 			// cancels.
 			loescheText();
-			Klimalast formulaForm = new Klimalast();
-			if(formulaForm.ShowDialog() == DialogResult.OK)
+			Klimalast klimalastform = new Klimalast();
+			if(klimalastform.ShowDialog() == DialogResult.OK)
 			{
 				try
 				{
 					// Values are assigned one by one. If one fails to parse, the fields before it
 					// keep their new values and the rest keep their old ones.
-					PoHEtianf = Convert.ToDouble (formulaForm.textBox9.Text);
-					PoHEhoanf = Convert.ToDouble (formulaForm.textBox11.Text);
-					PKW = Convert.ToDouble (formulaForm.textBox3.Text);
-					PKS = Convert.ToDouble (formulaForm.textBox13.Text);
-					PzS = Convert.ToDouble (formulaForm.textBox27.Text);
-					PzW = Convert.ToDouble (formulaForm.textBox29.Text);
+					PoHEtianf = Convert.ToDouble (klimalastform.textBox9.Text);
+					PoHEhoanf = Convert.ToDouble (klimalastform.textBox11.Text);
+					PKW = Convert.ToDouble (klimalastform.textBox3.Text);
+					PKS = Convert.ToDouble (klimalastform.textBox13.Text);
+					PzS = Convert.ToDouble (klimalastform.textBox27.Text);
+					PzW = Convert.ToDouble (klimalastform.textBox29.Text);
 				}
 				catch { MessageBox.Show("Bitte prüfen Sie ihre Eingaben !"); }				
 			}
-			formulaForm.Dispose();
+			klimalastform.Dispose();
 		}
 
 		private void windlastzonenToolStripMenuItem_Click(object sender, EventArgs e)
